@@ -1,0 +1,11 @@
+namespace ServerSideState
+{
+    public partial class Default
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+
+        protected global::System.Web.UI.WebControls.TextBox uiAppStateText;
+
+        protected global::System.Web.UI.WebControls.TextBox uiSessionStateText;
+    }
+}
