@@ -1,7 +1,8 @@
 #!/bin/bash
 # Serves the page with make run and uses it as two visitors, a and b, each with its own cookies.
-setsid make run >/dev/null 2>&1 & trap "kill -- -$!" EXIT
-u=http://127.0.0.1:8080/Default.aspx t=$(mktemp -d) p=0 f=0
+t=$(mktemp -d)
+setsid make run >/dev/null 2>&1 & trap "kill -- -$!; rm -r $t" EXIT
+u=http://127.0.0.1:8080/Default.aspx p=0 f=0
 for i in {1..30}; do curl -sfo /dev/null $u && break; sleep 1; done
 get() { curl -s -c $t/$1 -b $t/$1 "${@:2}" $u > $t/page; }
 post() { get a $(grep -o 'name="__[A-Z]*" id="[^"]*" value="[^"]*"' $t/page | sed 's/name="\(.*\)" id.*value="\(.*\)"/--data-urlencode \1=\2/') --data-urlencode $1=$2; }
